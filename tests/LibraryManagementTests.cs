@@ -34,17 +34,20 @@ namespace Librarymanagement.Tests {
                 </CreateLibrariesInput>
                 """), Write(new CreateLibrariesInput { CreateInput = new[] { fasteners, valves } }));
             
-            var response = Read<CreateLibrariesResponse>($"""
+            var responseXml = $"""
                 <CreateLibrariesResponse xmlns="{Ns}">
                   <output clientID="c1"><library uid="L1" /></output>
                   <output clientID="c2"><library uid="L2" /></output>
-                  <ServiceData xmlns="{BaseNs}" />
+                  <ServiceData xmlns="{BaseNs}"><warning clientID="c2">No administrators given</warning></ServiceData>
                 </CreateLibrariesResponse>
-                """);
+                """;
+            var response = Read<CreateLibrariesResponse>(responseXml);
             Assert.Collection(response.getOutput().Cast<CreateLibrariesOutput>(),
                 o => { Assert.Equal("c1", o.getClientID()); Assert.Equal("L1", o.getLibrary().Uid); },
                 o => { Assert.Equal("c2", o.getClientID()); Assert.Equal("L2", o.getLibrary().Uid); });
             Assert.NotNull(response.getServiceData());
+            // What the service puts in ServiceData is kept.
+            Assert.Equal(Xml(responseXml), Write(response));
         }
         
         [Fact]
