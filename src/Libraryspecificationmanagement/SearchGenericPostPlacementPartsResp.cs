@@ -15,8 +15,7 @@ namespace Telrelix.Schemas.Librarymanagement._2014_10.Libraryspecificationmanage
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://telrelix.com/Schemas/LibraryManagement/2014-10/LibrarySpecificationManagement"+
-        "", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://telrelix.com/Schemas/LibraryManagement/2014-10/LibrarySpecificationManagement", IsNullable=false)]
     public class SearchGenericPostPlacementPartsResp {
         
         private SearchPostPlacementPartsOutput[] GenPPPartsOutputsField;
